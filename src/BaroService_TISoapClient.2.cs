@@ -1,6 +1,11 @@
 namespace UniMarc.BaroService_TI {
     public partial class BaroService_TISoapClient : System.ServiceModel.ClientBase<UniMarc.BaroService_TI.BaroService_TISoap>, UniMarc.BaroService_TI.BaroService_TISoap {
         
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        UniMarc.BaroService_TI.RegistAndIssueBrokerTaxInvoiceResponse UniMarc.BaroService_TI.BaroService_TISoap.RegistAndIssueBrokerTaxInvoice(UniMarc.BaroService_TI.RegistAndIssueBrokerTaxInvoiceRequest request) {
+            return base.Channel.RegistAndIssueBrokerTaxInvoice(request);
+        }
+        
         /// <summary>
         /// Every operation comes in four members: a blocking and an async overload taking plain
         /// arguments, and two explicit interface implementations taking the request wrapper that
@@ -588,6 +593,21 @@ namespace UniMarc.BaroService_TI {
             inValue.Body.FileIndex = FileIndex;
             UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexResponse retVal = ((UniMarc.BaroService_TI.BaroService_TISoap)(this)).DeleteAttachFileWithFileIndex(inValue);
             return retVal.Body.DeleteAttachFileWithFileIndexResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexResponse> UniMarc.BaroService_TI.BaroService_TISoap.DeleteAttachFileWithFileIndexAsync(UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexRequest request) {
+            return base.Channel.DeleteAttachFileWithFileIndexAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexResponse> DeleteAttachFileWithFileIndexAsync(string CERTKEY, string CorpNum, string MgtKey, int FileIndex) {
+            UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexRequest inValue = new UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexRequest();
+            inValue.Body = new UniMarc.BaroService_TI.DeleteAttachFileWithFileIndexRequestBody();
+            inValue.Body.CERTKEY = CERTKEY;
+            inValue.Body.CorpNum = CorpNum;
+            inValue.Body.MgtKey = MgtKey;
+            inValue.Body.FileIndex = FileIndex;
+            return ((UniMarc.BaroService_TI.BaroService_TISoap)(this)).DeleteAttachFileWithFileIndexAsync(inValue);
         }
     }
 }

@@ -470,5 +470,15 @@ namespace UniMarc.BaroService_TI {
         System.Threading.Tasks.Task<UpdateTaxInvoiceEXResponse> BaroService_TI.BaroService_TISoap.UpdateTaxInvoiceEXAsync(UpdateTaxInvoiceEXRequest request) {
             return base.Channel.UpdateTaxInvoiceEXAsync(request);
         }
+        
+        public System.Threading.Tasks.Task<UpdateTaxInvoiceEXResponse> UpdateTaxInvoiceEXAsync(string CERTKEY, string CorpNum, TaxInvoice Invoice, int IssueTiming) {
+            UpdateTaxInvoiceEXRequest inValue = new UpdateTaxInvoiceEXRequest();
+            inValue.Body = new UpdateTaxInvoiceEXRequestBody();
+            inValue.Body.CERTKEY = CERTKEY;
+            inValue.Body.CorpNum = CorpNum;
+            inValue.Body.Invoice = Invoice;
+            inValue.Body.IssueTiming = IssueTiming;
+            return ((BaroService_TISoap)(this)).UpdateTaxInvoiceEXAsync(inValue);
+        }
     }
 }

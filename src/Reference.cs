@@ -1053,4 +1053,1451 @@ namespace UniMarc.BaroService_TI {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaxInvoice", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class TaxInvoice : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string InvoiceKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InvoiceParty InvoicerPartyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InvoiceParty InvoiceePartyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InvoiceParty BrokerPartyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string InvoiceeASPEmailField;
+        
+        private int IssueDirectionField;
+        
+        private int TaxInvoiceTypeField;
+        
+        private int TaxTypeField;
+        
+        private int TaxCalcTypeField;
+        
+        private int PurposeTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ModifyCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string KwonField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SerialNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CashField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ChkBillField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NoteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CreditField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string WriteDateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AmountTotalField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TaxTotalField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalAmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark1Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark2Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark3Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private TaxInvoiceTradeLineItem[] TaxInvoiceTradeLineItemsField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string InvoiceKey {
+            get {
+                return this.InvoiceKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceKeyField, value) != true)) {
+                    this.InvoiceKeyField = value;
+                    this.RaisePropertyChanged("InvoiceKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public InvoiceParty InvoicerParty {
+            get {
+                return this.InvoicerPartyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoicerPartyField, value) != true)) {
+                    this.InvoicerPartyField = value;
+                    this.RaisePropertyChanged("InvoicerParty");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public InvoiceParty InvoiceeParty {
+            get {
+                return this.InvoiceePartyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceePartyField, value) != true)) {
+                    this.InvoiceePartyField = value;
+                    this.RaisePropertyChanged("InvoiceeParty");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public InvoiceParty BrokerParty {
+            get {
+                return this.BrokerPartyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BrokerPartyField, value) != true)) {
+                    this.BrokerPartyField = value;
+                    this.RaisePropertyChanged("BrokerParty");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string InvoiceeASPEmail {
+            get {
+                return this.InvoiceeASPEmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceeASPEmailField, value) != true)) {
+                    this.InvoiceeASPEmailField = value;
+                    this.RaisePropertyChanged("InvoiceeASPEmail");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public int IssueDirection {
+            get {
+                return this.IssueDirectionField;
+            }
+            set {
+                if ((this.IssueDirectionField.Equals(value) != true)) {
+                    this.IssueDirectionField = value;
+                    this.RaisePropertyChanged("IssueDirection");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public int TaxInvoiceType {
+            get {
+                return this.TaxInvoiceTypeField;
+            }
+            set {
+                if ((this.TaxInvoiceTypeField.Equals(value) != true)) {
+                    this.TaxInvoiceTypeField = value;
+                    this.RaisePropertyChanged("TaxInvoiceType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+        public int TaxType {
+            get {
+                return this.TaxTypeField;
+            }
+            set {
+                if ((this.TaxTypeField.Equals(value) != true)) {
+                    this.TaxTypeField = value;
+                    this.RaisePropertyChanged("TaxType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
+        public int TaxCalcType {
+            get {
+                return this.TaxCalcTypeField;
+            }
+            set {
+                if ((this.TaxCalcTypeField.Equals(value) != true)) {
+                    this.TaxCalcTypeField = value;
+                    this.RaisePropertyChanged("TaxCalcType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=9)]
+        public int PurposeType {
+            get {
+                return this.PurposeTypeField;
+            }
+            set {
+                if ((this.PurposeTypeField.Equals(value) != true)) {
+                    this.PurposeTypeField = value;
+                    this.RaisePropertyChanged("PurposeType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string ModifyCode {
+            get {
+                return this.ModifyCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ModifyCodeField, value) != true)) {
+                    this.ModifyCodeField = value;
+                    this.RaisePropertyChanged("ModifyCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=11)]
+        public string Kwon {
+            get {
+                return this.KwonField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KwonField, value) != true)) {
+                    this.KwonField = value;
+                    this.RaisePropertyChanged("Kwon");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
+        public string Ho {
+            get {
+                return this.HoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HoField, value) != true)) {
+                    this.HoField = value;
+                    this.RaisePropertyChanged("Ho");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=13)]
+        public string SerialNum {
+            get {
+                return this.SerialNumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SerialNumField, value) != true)) {
+                    this.SerialNumField = value;
+                    this.RaisePropertyChanged("SerialNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=14)]
+        public string Cash {
+            get {
+                return this.CashField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CashField, value) != true)) {
+                    this.CashField = value;
+                    this.RaisePropertyChanged("Cash");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=15)]
+        public string ChkBill {
+            get {
+                return this.ChkBillField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChkBillField, value) != true)) {
+                    this.ChkBillField = value;
+                    this.RaisePropertyChanged("ChkBill");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=16)]
+        public string Note {
+            get {
+                return this.NoteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NoteField, value) != true)) {
+                    this.NoteField = value;
+                    this.RaisePropertyChanged("Note");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=17)]
+        public string Credit {
+            get {
+                return this.CreditField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CreditField, value) != true)) {
+                    this.CreditField = value;
+                    this.RaisePropertyChanged("Credit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=18)]
+        public string WriteDate {
+            get {
+                return this.WriteDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.WriteDateField, value) != true)) {
+                    this.WriteDateField = value;
+                    this.RaisePropertyChanged("WriteDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=19)]
+        public string AmountTotal {
+            get {
+                return this.AmountTotalField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AmountTotalField, value) != true)) {
+                    this.AmountTotalField = value;
+                    this.RaisePropertyChanged("AmountTotal");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=20)]
+        public string TaxTotal {
+            get {
+                return this.TaxTotalField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TaxTotalField, value) != true)) {
+                    this.TaxTotalField = value;
+                    this.RaisePropertyChanged("TaxTotal");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=21)]
+        public string TotalAmount {
+            get {
+                return this.TotalAmountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalAmountField, value) != true)) {
+                    this.TotalAmountField = value;
+                    this.RaisePropertyChanged("TotalAmount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=22)]
+        public string Remark1 {
+            get {
+                return this.Remark1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark1Field, value) != true)) {
+                    this.Remark1Field = value;
+                    this.RaisePropertyChanged("Remark1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=23)]
+        public string Remark2 {
+            get {
+                return this.Remark2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark2Field, value) != true)) {
+                    this.Remark2Field = value;
+                    this.RaisePropertyChanged("Remark2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=24)]
+        public string Remark3 {
+            get {
+                return this.Remark3Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark3Field, value) != true)) {
+                    this.Remark3Field = value;
+                    this.RaisePropertyChanged("Remark3");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=25)]
+        public TaxInvoiceTradeLineItem[] TaxInvoiceTradeLineItems {
+            get {
+                return this.TaxInvoiceTradeLineItemsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TaxInvoiceTradeLineItemsField, value) != true)) {
+                    this.TaxInvoiceTradeLineItemsField = value;
+                    this.RaisePropertyChanged("TaxInvoiceTradeLineItems");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvoiceParty", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class InvoiceParty : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MgtNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CorpNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TaxRegIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CorpNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CEONameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AddrField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BizTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BizClassField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TELField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HPField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EmailField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string MgtNum {
+            get {
+                return this.MgtNumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MgtNumField, value) != true)) {
+                    this.MgtNumField = value;
+                    this.RaisePropertyChanged("MgtNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string CorpNum {
+            get {
+                return this.CorpNumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorpNumField, value) != true)) {
+                    this.CorpNumField = value;
+                    this.RaisePropertyChanged("CorpNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string TaxRegID {
+            get {
+                return this.TaxRegIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TaxRegIDField, value) != true)) {
+                    this.TaxRegIDField = value;
+                    this.RaisePropertyChanged("TaxRegID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string CorpName {
+            get {
+                return this.CorpNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorpNameField, value) != true)) {
+                    this.CorpNameField = value;
+                    this.RaisePropertyChanged("CorpName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string CEOName {
+            get {
+                return this.CEONameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CEONameField, value) != true)) {
+                    this.CEONameField = value;
+                    this.RaisePropertyChanged("CEOName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string Addr {
+            get {
+                return this.AddrField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AddrField, value) != true)) {
+                    this.AddrField = value;
+                    this.RaisePropertyChanged("Addr");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string BizType {
+            get {
+                return this.BizTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BizTypeField, value) != true)) {
+                    this.BizTypeField = value;
+                    this.RaisePropertyChanged("BizType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string BizClass {
+            get {
+                return this.BizClassField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BizClassField, value) != true)) {
+                    this.BizClassField = value;
+                    this.RaisePropertyChanged("BizClass");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public string ContactID {
+            get {
+                return this.ContactIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactIDField, value) != true)) {
+                    this.ContactIDField = value;
+                    this.RaisePropertyChanged("ContactID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string ContactName {
+            get {
+                return this.ContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true)) {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string TEL {
+            get {
+                return this.TELField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TELField, value) != true)) {
+                    this.TELField = value;
+                    this.RaisePropertyChanged("TEL");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=11)]
+        public string HP {
+            get {
+                return this.HPField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HPField, value) != true)) {
+                    this.HPField = value;
+                    this.RaisePropertyChanged("HP");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailField, value) != true)) {
+                    this.EmailField = value;
+                    this.RaisePropertyChanged("Email");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaxInvoiceTradeLineItem", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class TaxInvoiceTradeLineItem : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PurchaseExpiryField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string InformationField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ChargeableUnitField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UnitPriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AmountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TaxField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string PurchaseExpiry {
+            get {
+                return this.PurchaseExpiryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PurchaseExpiryField, value) != true)) {
+                    this.PurchaseExpiryField = value;
+                    this.RaisePropertyChanged("PurchaseExpiry");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Information {
+            get {
+                return this.InformationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InformationField, value) != true)) {
+                    this.InformationField = value;
+                    this.RaisePropertyChanged("Information");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string ChargeableUnit {
+            get {
+                return this.ChargeableUnitField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChargeableUnitField, value) != true)) {
+                    this.ChargeableUnitField = value;
+                    this.RaisePropertyChanged("ChargeableUnit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string UnitPrice {
+            get {
+                return this.UnitPriceField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UnitPriceField, value) != true)) {
+                    this.UnitPriceField = value;
+                    this.RaisePropertyChanged("UnitPrice");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AmountField, value) != true)) {
+                    this.AmountField = value;
+                    this.RaisePropertyChanged("Amount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string Tax {
+            get {
+                return this.TaxField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TaxField, value) != true)) {
+                    this.TaxField = value;
+                    this.RaisePropertyChanged("Tax");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaxInvoiceState", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class TaxInvoiceState : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MgtKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark1Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark2Field;
+        
+        private int BarobillStateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string InvoiceKeyField;
+        
+        private int IsOpenedField;
+        
+        private int NTSSendStateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendDTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSResultDTField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string MgtKey {
+            get {
+                return this.MgtKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MgtKeyField, value) != true)) {
+                    this.MgtKeyField = value;
+                    this.RaisePropertyChanged("MgtKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Remark1 {
+            get {
+                return this.Remark1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark1Field, value) != true)) {
+                    this.Remark1Field = value;
+                    this.RaisePropertyChanged("Remark1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Remark2 {
+            get {
+                return this.Remark2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark2Field, value) != true)) {
+                    this.Remark2Field = value;
+                    this.RaisePropertyChanged("Remark2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public int BarobillState {
+            get {
+                return this.BarobillStateField;
+            }
+            set {
+                if ((this.BarobillStateField.Equals(value) != true)) {
+                    this.BarobillStateField = value;
+                    this.RaisePropertyChanged("BarobillState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string InvoiceKey {
+            get {
+                return this.InvoiceKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceKeyField, value) != true)) {
+                    this.InvoiceKeyField = value;
+                    this.RaisePropertyChanged("InvoiceKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public int IsOpened {
+            get {
+                return this.IsOpenedField;
+            }
+            set {
+                if ((this.IsOpenedField.Equals(value) != true)) {
+                    this.IsOpenedField = value;
+                    this.RaisePropertyChanged("IsOpened");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public int NTSSendState {
+            get {
+                return this.NTSSendStateField;
+            }
+            set {
+                if ((this.NTSSendStateField.Equals(value) != true)) {
+                    this.NTSSendStateField = value;
+                    this.RaisePropertyChanged("NTSSendState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string NTSSendKey {
+            get {
+                return this.NTSSendKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendKeyField, value) != true)) {
+                    this.NTSSendKeyField = value;
+                    this.RaisePropertyChanged("NTSSendKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public string NTSSendResult {
+            get {
+                return this.NTSSendResultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendResultField, value) != true)) {
+                    this.NTSSendResultField = value;
+                    this.RaisePropertyChanged("NTSSendResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string NTSSendDT {
+            get {
+                return this.NTSSendDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendDTField, value) != true)) {
+                    this.NTSSendDTField = value;
+                    this.RaisePropertyChanged("NTSSendDT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string NTSResultDT {
+            get {
+                return this.NTSResultDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSResultDTField, value) != true)) {
+                    this.NTSResultDTField = value;
+                    this.RaisePropertyChanged("NTSResultDT");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaxInvoiceStateEX", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class TaxInvoiceStateEX : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MgtKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string InvoiceKeyField;
+        
+        private int BarobillStateField;
+        
+        private int IsOpenedField;
+        
+        private int IsConfirmedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RegistDTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string WriteDateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PreIssueDTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IssueDTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark1Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Remark2Field;
+        
+        private int NTSSendStateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSSendDTField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NTSResultDTField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string MgtKey {
+            get {
+                return this.MgtKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MgtKeyField, value) != true)) {
+                    this.MgtKeyField = value;
+                    this.RaisePropertyChanged("MgtKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string InvoiceKey {
+            get {
+                return this.InvoiceKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceKeyField, value) != true)) {
+                    this.InvoiceKeyField = value;
+                    this.RaisePropertyChanged("InvoiceKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public int BarobillState {
+            get {
+                return this.BarobillStateField;
+            }
+            set {
+                if ((this.BarobillStateField.Equals(value) != true)) {
+                    this.BarobillStateField = value;
+                    this.RaisePropertyChanged("BarobillState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public int IsOpened {
+            get {
+                return this.IsOpenedField;
+            }
+            set {
+                if ((this.IsOpenedField.Equals(value) != true)) {
+                    this.IsOpenedField = value;
+                    this.RaisePropertyChanged("IsOpened");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public int IsConfirmed {
+            get {
+                return this.IsConfirmedField;
+            }
+            set {
+                if ((this.IsConfirmedField.Equals(value) != true)) {
+                    this.IsConfirmedField = value;
+                    this.RaisePropertyChanged("IsConfirmed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string RegistDT {
+            get {
+                return this.RegistDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RegistDTField, value) != true)) {
+                    this.RegistDTField = value;
+                    this.RaisePropertyChanged("RegistDT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string WriteDate {
+            get {
+                return this.WriteDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.WriteDateField, value) != true)) {
+                    this.WriteDateField = value;
+                    this.RaisePropertyChanged("WriteDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string PreIssueDT {
+            get {
+                return this.PreIssueDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PreIssueDTField, value) != true)) {
+                    this.PreIssueDTField = value;
+                    this.RaisePropertyChanged("PreIssueDT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public string IssueDT {
+            get {
+                return this.IssueDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IssueDTField, value) != true)) {
+                    this.IssueDTField = value;
+                    this.RaisePropertyChanged("IssueDT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string Remark1 {
+            get {
+                return this.Remark1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark1Field, value) != true)) {
+                    this.Remark1Field = value;
+                    this.RaisePropertyChanged("Remark1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string Remark2 {
+            get {
+                return this.Remark2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Remark2Field, value) != true)) {
+                    this.Remark2Field = value;
+                    this.RaisePropertyChanged("Remark2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=11)]
+        public int NTSSendState {
+            get {
+                return this.NTSSendStateField;
+            }
+            set {
+                if ((this.NTSSendStateField.Equals(value) != true)) {
+                    this.NTSSendStateField = value;
+                    this.RaisePropertyChanged("NTSSendState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
+        public string NTSSendKey {
+            get {
+                return this.NTSSendKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendKeyField, value) != true)) {
+                    this.NTSSendKeyField = value;
+                    this.RaisePropertyChanged("NTSSendKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=13)]
+        public string NTSSendResult {
+            get {
+                return this.NTSSendResultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendResultField, value) != true)) {
+                    this.NTSSendResultField = value;
+                    this.RaisePropertyChanged("NTSSendResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=14)]
+        public string NTSSendDT {
+            get {
+                return this.NTSSendDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSSendDTField, value) != true)) {
+                    this.NTSSendDTField = value;
+                    this.RaisePropertyChanged("NTSSendDT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=15)]
+        public string NTSResultDT {
+            get {
+                return this.NTSResultDTField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NTSResultDTField, value) != true)) {
+                    this.NTSResultDTField = value;
+                    this.RaisePropertyChanged("NTSResultDT");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InvoiceLog", Namespace="http://ws.baroservice.com/")]
+    [System.SerializableAttribute()]
+    public class InvoiceLog : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private int SeqField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LogTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ProcCorpNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ProcContactNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LogDateTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MemoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int Seq {
+            get {
+                return this.SeqField;
+            }
+            set {
+                if ((this.SeqField.Equals(value) != true)) {
+                    this.SeqField = value;
+                    this.RaisePropertyChanged("Seq");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string LogType {
+            get {
+                return this.LogTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LogTypeField, value) != true)) {
+                    this.LogTypeField = value;
+                    this.RaisePropertyChanged("LogType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string ProcCorpName {
+            get {
+                return this.ProcCorpNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProcCorpNameField, value) != true)) {
+                    this.ProcCorpNameField = value;
+                    this.RaisePropertyChanged("ProcCorpName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string ProcContactName {
+            get {
+                return this.ProcContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProcContactNameField, value) != true)) {
+                    this.ProcContactNameField = value;
+                    this.RaisePropertyChanged("ProcContactName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string LogDateTime {
+            get {
+                return this.LogDateTimeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LogDateTimeField, value) != true)) {
+                    this.LogDateTimeField = value;
+                    this.RaisePropertyChanged("LogDateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string Memo {
+            get {
+                return this.MemoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MemoField, value) != true)) {
+                    this.MemoField = value;
+                    this.RaisePropertyChanged("Memo");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://ws.baroservice.com/", ItemName="string")]
+    [System.SerializableAttribute()]
+    public class ArrayOfString : System.Collections.Generic.List<string> {
+    }
 }
